@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using SolutionCenter;
 using SolutionCenter.DataClasses;
-using SolutionCenter.Provider;
 
 #endregion
 
@@ -77,7 +76,7 @@ namespace SolutionCenterConfig
 
         private void cbInfoVisible_CheckedChanged(object sender, EventArgs e)
         {
-            if ((actualConfig == null) && EventThrownByProgram)
+            if ((actualConfig == null) || EventThrownByProgram)
             {
                 return;
             }
@@ -87,7 +86,7 @@ namespace SolutionCenterConfig
 
         private void tbNameCategory_TextChanged(object sender, EventArgs e)
         {
-            if ((actualConfig == null) && EventThrownByProgram)
+            if ((actualConfig == null) || EventThrownByProgram)
             {
                 return;
             }
@@ -579,7 +578,7 @@ namespace SolutionCenterConfig
 
         private void cbRightConfig_CheckedChanged(object sender, EventArgs e)
         {
-            if ((ActualUserEdit == null) && EventThrownByProgram)
+            if ((ActualUserEdit == null) || EventThrownByProgram)
             {
                 return;
             }
@@ -632,7 +631,7 @@ namespace SolutionCenterConfig
             newAccess.Name = "";
             lbUserList.Items.Add(newAccess.ADName);
             SystemConfiguration.AccessConfig.AccessValues.Add(newAccess);
-            lbTools_SelectedIndexChanged(lbTools, new EventArgs());
+            lbUserList.SelectedIndex = lbUserList.Items.Count - 1;
             tbNameUser.Focus();
         }
 

@@ -92,7 +92,7 @@ namespace SolutionCenterConfig {
             this.SystemConfiguration.BackupConfig.Backups.Add(back);
             this.ActualBackup = back;
             this.lbBackups.Items.Add(back.Name);
-            this.lbBackups.SelectedItem = back;
+            this.lbBackups.SelectedItem = back.Name;
             // Called directly so that the new backup's values are loaded into the fields and the
             // edit groups are enabled.
             lbBackups_SelectedIndexChanged(lbBackups, new EventArgs());

@@ -266,6 +266,7 @@ namespace SolutionCenterConfig
                     UserProved = false;
                     MessageBox.Show("Die Anmeldung wurde verweigert. Bitte melden Sie sich bei Ihrem Administrator.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Application.Exit();
+                    return;
                 }
                 UserProved = true;
             }
@@ -276,6 +277,7 @@ namespace SolutionCenterConfig
                 Logger.LogError("FatalError", ActualUser.ADName, "[SolutionCenterConfig]", "Msg:" + x.Message + "   Stacktrace: " + x.StackTrace, ActualUser);
                 Logger.Log("Logoff", ActualUser.ADName, "[SolutionCenterConfig]", ActualUser);
                 Application.Exit();
+                return;
             }
 
             Logger.Log("Logon", ActualUser.ADName, "[SolutionCenterConfig]", ActualUser);
