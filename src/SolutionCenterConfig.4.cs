@@ -93,9 +93,6 @@ namespace SolutionCenterConfig {
             this.ActualBackup = back;
             this.lbBackups.Items.Add(back.Name);
             this.lbBackups.SelectedItem = back.Name;
-            // Called directly so that the new backup's values are loaded into the fields and the
-            // edit groups are enabled.
-            lbBackups_SelectedIndexChanged(lbBackups, new EventArgs());
             this.tbBackupName.Focus();
         }
 

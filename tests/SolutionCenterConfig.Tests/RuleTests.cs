@@ -66,6 +66,11 @@ namespace SolutionCenterConfig.Tests
 
             Assert.Equal("Neues Backup", Get<ListBox>("lbBackups").SelectedItem);
             Assert.True(Get<GroupBox>("gbBackupInformation").Enabled);
+            Type("tbBackupName", "Tagessicherung");
+            Click("bAddBackup");
+            Type("tbBackupName", "Wochensicherung");
+
+            Assert.Equal(new[] { "Tagessicherung", "Wochensicherung" }, Form.SystemConfiguration.BackupConfig.Backups.Select(b => b.Name));
         }
 
         [Fact]
