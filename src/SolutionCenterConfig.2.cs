@@ -91,6 +91,7 @@ namespace SolutionCenterConfig
             Graphics g = CreateGraphics();
             var dpiX = g.DpiX;
             var dpiY = g.DpiY;
+            g.Dispose();
             // The form keeps the fixed height of 965 only when the screen can hold 930 DPI-scaled
             // pixels plus a 50 pixel margin; at 96 DPI the limit is 980, and at 144 DPI (factor
             // 1.5) it is 1445. Below that the form takes the screen height minus 40, so it never
@@ -623,9 +624,10 @@ namespace SolutionCenterConfig
             try
             {
                 // Splitting a UNC path such as \\host\share\file on the backslash gives "", "",
-                // "host", ...; index 2 is the host part. A path with fewer than two backslashes
-                // throws IndexOutOfRangeException, and the catch turns that into the hint to
+                // "host", ...; index 2 is the host part. A path that doesn't start with two
+                // backslashes throws FormatException, and the catch turns that into the hint to
                 // insert the code block by hand.
+                if (!tbToolExec.Text.StartsWith(@"\\")) throw new FormatException();
                 tbToolExec.Text = tbToolExec.Text.Replace(tbToolExec.Text.Split('\\')[2], "%Zwischenspeicher%");
             }
             catch (Exception)
@@ -639,7 +641,8 @@ namespace SolutionCenterConfig
             try
             {
                 // Same host extraction as for the tool target: segment 2 of a UNC path is
-                // replaced, and a short path ends in the warning below.
+                // replaced, and any other path ends in the warning below.
+                if (!tbInfoExec.Text.StartsWith(@"\\")) throw new FormatException();
                 tbInfoExec.Text = tbInfoExec.Text.Replace(tbInfoExec.Text.Split('\\')[2], "%Zwischenspeicher%");
             }
             catch (Exception)
@@ -653,8 +656,9 @@ namespace SolutionCenterConfig
             try
             {
                 // %Server% takes the place of the host segment, so the launcher can pick a
-                // failover server from the server list at run time. A path with too few
-                // backslashes ends in the warning.
+                // failover server from the server list at run time. A path that is not a UNC
+                // path ends in the warning.
+                if (!tbToolExec.Text.StartsWith(@"\\")) throw new FormatException();
                 tbToolExec.Text = tbToolExec.Text.Replace(tbToolExec.Text.Split('\\')[2], "%Server%");
             }
             catch (Exception)
@@ -668,6 +672,7 @@ namespace SolutionCenterConfig
             try
             {
                 // Same as the tool variant, applied to the info target.
+                if (!tbInfoExec.Text.StartsWith(@"\\")) throw new FormatException();
                 tbInfoExec.Text = tbInfoExec.Text.Replace(tbInfoExec.Text.Split('\\')[2], "%Server%");
             }
             catch (Exception)

@@ -254,7 +254,7 @@ namespace SolutionCenterConfig
 
         private void cbTooltipTool_CheckedChanged(object sender, EventArgs e)
         {
-            if ((actualConfig == null) && EventThrownByProgram)
+            if ((actualConfig == null) || EventThrownByProgram)
             {
                 return;
             }

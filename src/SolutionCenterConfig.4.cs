@@ -232,7 +232,11 @@ namespace SolutionCenterConfig {
             if (MessageBox.Show("Die Nachricht wird jetzt auf allen Rechnern sichtbar.", "Vorgang wirklich durchführen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                 // The notice is written to s.msg in the application's start folder, replacing any
                 // notice already there.
-                File.WriteAllText(Application.StartupPath + "\\s.msg", tbMessage.Text);
+                try {
+                    File.WriteAllText(Application.StartupPath + "\\s.msg", tbMessage.Text);
+                } catch (Exception) {
+                    MessageBox.Show("Die Nachricht wurde NICHT gesendet. Prüfen Sie, ob die Datei s.msg noch geöffnet ist.", "Nachricht NICHT gesendet.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
         }
 

@@ -345,14 +345,15 @@ namespace SolutionCenterConfig
                 XmlSerializer serializer = new XmlSerializer(typeof(SysConfig));
 
                 // Create a stream containing your file to be opened
-                System.IO.FileStream fs = new System.IO.FileStream(tempPath, FileMode.Open);
-
-                // Call the Deserialize method to restore the object's state.
-                // Cast resulting object to required type
-                SystemConfiguration = serializer.Deserialize(fs) as SysConfig;
-                fs.Close();
+                using (System.IO.FileStream fs = new System.IO.FileStream(tempPath, FileMode.Open))
+                {
+                    // Call the Deserialize method to restore the object's state.
+                    // Cast resulting object to required type
+                    SystemConfiguration = serializer.Deserialize(fs) as SysConfig;
+                }
 
                 EncryptDecrypt.EncryptFile(tempPath, filename, PWD);
+                File.Delete(Path.GetFullPath(tempPath));
             }
         }
 
@@ -378,36 +379,36 @@ namespace SolutionCenterConfig
             foreach (string file in System.IO.Directory.EnumerateFiles(Application.StartupPath + @"\Configs", "*.xml"))
             {
                 // Create a stream containing your file to be opened
-                System.IO.FileStream fs = new System.IO.FileStream(file, FileMode.Open);
-                // Call the Deserialize method to restore the object's state.
-                // Cast resulting object to required type
-                Config result = serializer.Deserialize(fs) as Config;
+                using (System.IO.FileStream fs = new System.IO.FileStream(file, FileMode.Open))
+                {
+                    // Call the Deserialize method to restore the object's state.
+                    // Cast resulting object to required type
+                    Config result = serializer.Deserialize(fs) as Config;
 
-                System.IO.FileInfo f = new FileInfo(file);
+                    System.IO.FileInfo f = new FileInfo(file);
 
-                result.Name = f.Name.Replace(".xml", "");
+                    result.Name = f.Name.Replace(".xml", "");
 
-                fs.Close();
-
-                allconfigs.Add(result);
+                    allconfigs.Add(result);
+                }
             }
 
             // load user specifig allconfigs
             foreach (string file in System.IO.Directory.EnumerateFiles(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName, "*.xml"))
             {
                 // Create a stream containing your file to be opened
-                System.IO.FileStream fs = new System.IO.FileStream(file, FileMode.Open);
-                // Call the Deserialize method to restore the object's state.
-                // Cast resulting object to required type
-                Config result = serializer.Deserialize(fs) as Config;
+                using (System.IO.FileStream fs = new System.IO.FileStream(file, FileMode.Open))
+                {
+                    // Call the Deserialize method to restore the object's state.
+                    // Cast resulting object to required type
+                    Config result = serializer.Deserialize(fs) as Config;
 
-                System.IO.FileInfo f = new FileInfo(file);
+                    System.IO.FileInfo f = new FileInfo(file);
 
-                result.Name = f.Name.Replace(".xml", "");
+                    result.Name = f.Name.Replace(".xml", "");
 
-                fs.Close();
-
-                allconfigs.Add(result);
+                    allconfigs.Add(result);
+                }
             }
 
             return allconfigs.OrderBy(o => o.ID).ToList();
@@ -430,6 +431,8 @@ namespace SolutionCenterConfig
 
         public bool saveLayoutConfig()
         {
+            bool userConfigsMoved = false;
+            bool configsMoved = false;
             try
             {
                 // check file structure
@@ -448,6 +451,7 @@ namespace SolutionCenterConfig
                     Directory.Delete(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + ".bkp", true);
                 }
                 Directory.Move(Application.StartupPath + @"\UserConfigs\" + (ActualUser.ADName ?? ""), Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + ".bkp");
+                userConfigsMoved = true;
                 Directory.CreateDirectory(Application.StartupPath + @"\UserConfigs\" + (ActualUser.ADName ?? ""));
 
                 if (Directory.Exists(Application.StartupPath + @"\Configs.bkp"))
@@ -455,6 +459,7 @@ namespace SolutionCenterConfig
                     Directory.Delete(Application.StartupPath + @"\Configs.bkp", true);
                 }
                 Directory.Move(Application.StartupPath + @"\Configs", Application.StartupPath + @"\Configs.bkp");
+                configsMoved = true;
                 Directory.CreateDirectory(Application.StartupPath + @"\Configs");
 
                 // load from this.AllConfigs ordered by ID
@@ -464,30 +469,40 @@ namespace SolutionCenterConfig
 
                     if (config.ConfigType == Config.ConfigCategories.Global)
                     {
-                        TextWriter tw = new StreamWriter(Application.StartupPath + @"\Configs\" + config.Name + ".xml");
-                        serializer.Serialize(tw, config);
-                        tw.Close();
+                        using (TextWriter tw = new StreamWriter(Application.StartupPath + @"\Configs\" + config.Name + ".xml"))
+                        {
+                            serializer.Serialize(tw, config);
+                        }
                     }
                     else
                     {
-                        TextWriter tw = new StreamWriter(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + @"\" + config.Name + ".xml");
-                        serializer.Serialize(tw, config);
-                        tw.Close();
+                        using (TextWriter tw = new StreamWriter(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + @"\" + config.Name + ".xml"))
+                        {
+                            serializer.Serialize(tw, config);
+                        }
                     }
                 }
             }
             catch (Exception ex)
             {
-                if (Directory.Exists(Application.StartupPath + @"\Configs.bkp") && Directory.Exists(Application.StartupPath + @"\Configs"))
+                // Only a folder that this save moved away is restored; a .bkp left by an earlier
+                // save stays where it is.
+                if (configsMoved)
                 {
-                    Directory.Delete(Application.StartupPath + @"\Configs", true);
+                    if (Directory.Exists(Application.StartupPath + @"\Configs.bkp") && Directory.Exists(Application.StartupPath + @"\Configs"))
+                    {
+                        Directory.Delete(Application.StartupPath + @"\Configs", true);
+                    }
+                    Directory.Move(Application.StartupPath + @"\Configs.bkp", Application.StartupPath + @"\Configs");
                 }
-                Directory.Move(Application.StartupPath + @"\Configs.bkp", Application.StartupPath + @"\Configs");
-                if (Directory.Exists(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + ".bkp") && Directory.Exists(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName))
+                if (userConfigsMoved)
                 {
-                    Directory.Delete(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName, true);
+                    if (Directory.Exists(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + ".bkp") && Directory.Exists(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName))
+                    {
+                        Directory.Delete(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName, true);
+                    }
+                    Directory.Move(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + ".bkp", Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName);
                 }
-                Directory.Move(Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName + ".bkp", Application.StartupPath + @"\UserConfigs\" + ActualUser.ADName);
                 MessageBox.Show("Schwerwiegender Fehler beim Speichern des Layouts: " + ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Logger.LogError("FatalError - Saving - Layout", ActualUser.ADName, "[SolutionCenterConfig]", "Msg:" + ex.Message + "   Stacktrace: " + ex.StackTrace, ActualUser);
                 return false;
@@ -509,14 +524,16 @@ namespace SolutionCenterConfig
 
                 // save in temppath
                 XmlSerializer serializer = new XmlSerializer(typeof(SysConfig));
-                TextWriter tw = new StreamWriter(@"c:\Temp\SysConfig.xml");
-                serializer.Serialize(tw, SystemConfiguration);
-                tw.Close();
+                using (TextWriter tw = new StreamWriter(@"c:\Temp\SysConfig.xml"))
+                {
+                    serializer.Serialize(tw, SystemConfiguration);
+                }
 
-                // encrypt it in original path
+                // encrypt it in original path, then remove the plain copy
                 string PWD = "\u0013Q7?}n)\u000F";
                 string fileadress = Application.StartupPath + @"\SysConfig.dat";
                 EncryptDecrypt.EncryptFile(@"c:\Temp\SysConfig.xml", fileadress, PWD);
+                File.Delete(Path.GetFullPath(@"c:\Temp\SysConfig.xml"));
             }
             catch (Exception ex)
             {
@@ -540,6 +557,8 @@ namespace SolutionCenterConfig
                 tbToolWidth.Text = "";
                 tbToolForegroundcolor.Text = "";
                 tbToolBackgroundcolor.Text = "";
+                tbToolBorderColor.Text = "";
+                tbToolHoverColor.Text = "";
 
                 tbInfoName.Text = "";
                 tbInfoExec.Text = "";
@@ -547,8 +566,13 @@ namespace SolutionCenterConfig
                 tbInfoWidth.Text = "";
                 tbInfoForegroundcolor.Text = "";
                 tbInfoBackgroundcolor.Text = "";
+                tbInfoBorderColor.Text = "";
+                tbInfoHoverColor.Text = "";
 
                 cbInfoVisible.Checked = false;
+
+                tbToolTooltip.Text = "";
+                cbTooltipTool.Checked = false;
 
                 EventThrownByProgram = false;
 

@@ -23,6 +23,7 @@ namespace SolutionCenterConfig.Tests
             Assert.Equal(new[] { Account }, Items("lbUsersOnlineConfig"));
             Restart();
             Assert.Single(Form.SystemConfiguration.AccessConfig.AccessValues);
+            Assert.False(File.Exists("c:/Temp/SysConfig.xml"));
         }
 
         [Fact]
@@ -40,6 +41,20 @@ namespace SolutionCenterConfig.Tests
             Assert.Contains("ForceLogoff  " + Account, Log());
             Assert.DoesNotContain("Logon", Log());
             // Application.Exit leaves a quit message that ends the next modal loop at once.
+            Answer(DialogResult.OK, () => MessageBox.Show(""));
+        }
+
+        [Fact]
+        public void StartEndsWhenACategoryFileIsBroken()
+        {
+            Directory.CreateDirectory(Path.Combine(Startup, "Configs"));
+            File.WriteAllText(Path.Combine(Startup, "Configs", "Kaputt.xml"), "<Config>");
+
+            Start();
+
+            Assert.StartsWith("Fehler beim Laden der Konfigurationsdatei", Messages.Single());
+            Assert.True(Form.IsDisposed);
+            Assert.DoesNotContain("Logon", Log());
             Answer(DialogResult.OK, () => MessageBox.Show(""));
         }
 
@@ -169,11 +184,20 @@ namespace SolutionCenterConfig.Tests
             Assert.True(File.Exists(Path.Combine(Startup, "UserConfigs", Account.Replace('\\', '/'), "Privat.xml")));
             Assert.True(Directory.Exists(Path.Combine(Startup, "Configs.bkp")));
             Assert.False(File.Exists(Path.Combine(Startup, "SolutionCenter.lock")));
+            Assert.False(File.Exists("c:/Temp/SysConfig.xml"));
             Restart();
             Assert.Equal(new[] { "Global", "Privat" }, Items("lbCategories"));
             Select("lbCategories", "Global");
             Assert.Equal(new[] { "Rechner" }, Items("lbTools"));
             Assert.Equal("Neuer Server", Form.SystemConfiguration.ServerConfig.Servers.Single().Name);
+
+            // A save that fails before the Configs folder is moved leaves it, not the older .bkp.
+            string userBackup = Path.Combine(Startup, "UserConfigs", Account.Replace('\\', '/') + ".bkp");
+            Directory.Delete(userBackup, true);
+            File.WriteAllText(userBackup, "");
+            Click("bSaveLayout");
+            Assert.StartsWith("Schwerwiegender Fehler beim Speichern des Layouts", Messages[Messages.Count - 2]);
+            Assert.True(File.Exists(Path.Combine(Startup, "Configs", "Global.xml")));
         }
 
         [Fact]
