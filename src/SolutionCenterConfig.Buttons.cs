@@ -16,9 +16,9 @@ namespace SolutionCenterConfig
         /// The tooltips are set only for "Start", so they are assigned once. Every mode shows one
         /// group box, hides the other two, and moves the shown box to the layout box's position.
         /// </summary>
-        private void recreateGUI(string p)
+        private void recreateGUI(string mode)
         {
-            if (p == "Start")
+            if (mode == "Start")
             {
                 ttSolutionCenter.SetToolTip(this.bToolExecGetFile, "Auswahl einer Datei, welche beim Aufruf geöffnet wird.");
                 ttSolutionCenter.SetToolTip(this.bToolExecGetDirectory, "Auswahl eines Ordner, welcher beim Aufruf geöffnet wird.");
@@ -50,7 +50,7 @@ namespace SolutionCenterConfig
                 ttSolutionCenter.SetToolTip(this.rbUserCategory, "Userspezifische Konfiguration - nur der Ersteller kann diese Konfiguration sehen und verwalten.\r\nEinsatz: Benutzerbezogene Konfiguration für private Aufrufe.");
             }
 
-            switch (p)
+            switch (mode)
             {
                 case "Start":
                 case "Layout":
@@ -251,9 +251,9 @@ namespace SolutionCenterConfig
                         {
                             saveAllConfigurationSettings();
                         }
-                        catch (Exception b)
+                        catch (Exception ex)
                         {
-                            MessageBox.Show("Fehler beim Speichern: " + b.Message);
+                            MessageBox.Show("Fehler beim Speichern: " + ex.Message);
                             // This unlock comes before the general unlock further down, so on this
                             // path UnLock is called twice.
                             LockManager.UnLock();
@@ -464,20 +464,20 @@ namespace SolutionCenterConfig
                 MessageBoxIcon.Question);
             if (res == DialogResult.Yes)
             {
-                foreach (var c in actualConfig.ToolConfigs.OrderBy(o => o.ID).ToList())
+                foreach (var toolConfig in actualConfig.ToolConfigs.OrderBy(o => o.ID).ToList())
                 {
-                    c.Breite = actualTC.Breite;
-                    c.Hoehe = actualTC.Hoehe;
-                    c.SchriftFarbe = actualTC.SchriftFarbe.ToString();
-                    c.HintergrundFarbe = actualTC.HintergrundFarbe.ToString();
-                    c.BreiteInfo = actualTC.BreiteInfo;
-                    c.HoeheInfo = actualTC.HoeheInfo;
-                    c.SchriftFarbeInfo = actualTC.SchriftFarbeInfo.ToString();
-                    c.HintergrundFarbeInfo = actualTC.HintergrundFarbeInfo.ToString();
-                    c.HoverFarbe = actualTC.HoverFarbe.ToString();
-                    c.Rahmenfarbe = actualTC.Rahmenfarbe.ToString();
-                    c.HoverFarbeInfo = actualTC.HoverFarbeInfo.ToString();
-                    c.RahmenfarbeInfo = actualTC.RahmenfarbeInfo.ToString();
+                    toolConfig.Breite = actualTC.Breite;
+                    toolConfig.Hoehe = actualTC.Hoehe;
+                    toolConfig.SchriftFarbe = actualTC.SchriftFarbe.ToString();
+                    toolConfig.HintergrundFarbe = actualTC.HintergrundFarbe.ToString();
+                    toolConfig.BreiteInfo = actualTC.BreiteInfo;
+                    toolConfig.HoeheInfo = actualTC.HoeheInfo;
+                    toolConfig.SchriftFarbeInfo = actualTC.SchriftFarbeInfo.ToString();
+                    toolConfig.HintergrundFarbeInfo = actualTC.HintergrundFarbeInfo.ToString();
+                    toolConfig.HoverFarbe = actualTC.HoverFarbe.ToString();
+                    toolConfig.Rahmenfarbe = actualTC.Rahmenfarbe.ToString();
+                    toolConfig.HoverFarbeInfo = actualTC.HoverFarbeInfo.ToString();
+                    toolConfig.RahmenfarbeInfo = actualTC.RahmenfarbeInfo.ToString();
                 }
             }
         }
@@ -581,10 +581,10 @@ namespace SolutionCenterConfig
                 lbTools.Items.Clear();
 
                 int i = 1;
-                foreach (var c in actualConfig.ToolConfigs.OrderBy(o => o.ID).ToList())
+                foreach (var toolConfig in actualConfig.ToolConfigs.OrderBy(o => o.ID).ToList())
                 {
-                    lbTools.Items.Add(c.Name);
-                    c.ID = i;
+                    lbTools.Items.Add(toolConfig.Name);
+                    toolConfig.ID = i;
                     i++;
                 }
 

@@ -211,24 +211,24 @@ namespace SolutionCenterConfig
 
                 DeserializeXmlToSysConfig();
 
-                bool p = false;
-                string x = ActualUser.ADName.ToLower();
+                bool userFound = false;
+                string userName = ActualUser.ADName.ToLower();
                 if (ActualUser.ADName.Contains('\\'))
                 {
-                    x = ActualUser.ADName.Split('\\')[1].ToLower();
+                    userName = ActualUser.ADName.Split('\\')[1].ToLower();
                 }
 
                 foreach (AccessConfiguration.AccessValue av in SystemConfiguration.AccessConfig.AccessValues)
                 {
-                    if (ActualUser.ADName.Length > 4 && IsSameAccount(av.ADName, x))
+                    if (ActualUser.ADName.Length > 4 && IsSameAccount(av.ADName, userName))
                     {
-                        p = true;
+                        userFound = true;
                         ActualUser = av;
                         break;
                     }
                 }
 
-                if (!SystemConfiguration.AccessConfig.AccessProtectionEnabled && !p)
+                if (!SystemConfiguration.AccessConfig.AccessProtectionEnabled && !userFound)
                 {
                     AccessConfiguration.AccessValue av = new AccessConfiguration.AccessValue();
 
@@ -239,17 +239,17 @@ namespace SolutionCenterConfig
 
                     SystemConfiguration.AccessConfig.AccessValues.Add(av);
 
-                    x = ActualUser.ADName.ToLower();
+                    userName = ActualUser.ADName.ToLower();
                     if (ActualUser.ADName.Contains('\\'))
                     {
-                        x = ActualUser.ADName.Split('\\')[1].ToLower();
+                        userName = ActualUser.ADName.Split('\\')[1].ToLower();
                     }
                     foreach (AccessConfiguration.AccessValue av2 in SystemConfiguration.AccessConfig.AccessValues)
                     {
-                        if (ActualUser.ADName.Length > 4 && IsSameAccount(av2.ADName, x))
+                        if (ActualUser.ADName.Length > 4 && IsSameAccount(av2.ADName, userName))
                         {
                             ActualUser = av2;
-                            p = true;
+                            userFound = true;
                             break;
                         }
                     }
@@ -261,7 +261,7 @@ namespace SolutionCenterConfig
                     LockManager.UnLock();
                 }
 
-                if (!SystemConfiguration.AccessConfig.ProveUserConfiguration(ActualUser) || (!p))
+                if (!SystemConfiguration.AccessConfig.ProveUserConfiguration(ActualUser) || (!userFound))
                 {
                     UserProved = false;
                     MessageBox.Show("Die Anmeldung wurde verweigert. Bitte melden Sie sich bei Ihrem Administrator.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -270,11 +270,11 @@ namespace SolutionCenterConfig
                 }
                 UserProved = true;
             }
-            catch (Exception x)
+            catch (Exception ex)
             {
                 LockManager.UnLock();
                 MessageBox.Show("Fehler beim Laden der Konfigurationsdatei - Programm wird beendet", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Logger.LogError("FatalError", ActualUser.ADName, "[SolutionCenterConfig]", "Msg:" + x.Message + "   Stacktrace: " + x.StackTrace, ActualUser);
+                Logger.LogError("FatalError", ActualUser.ADName, "[SolutionCenterConfig]", "Msg:" + ex.Message + "   Stacktrace: " + ex.StackTrace, ActualUser);
                 Logger.Log("Logoff", ActualUser.ADName, "[SolutionCenterConfig]", ActualUser);
                 Application.Exit();
                 return;
@@ -416,10 +416,10 @@ namespace SolutionCenterConfig
 
         private void saveAllConfigurationSettings()
         {
-            bool g = saveLayoutConfig();
-            bool z = g && saveSysConfig();
+            bool layoutSaved = saveLayoutConfig();
+            bool sysConfigSaved = layoutSaved && saveSysConfig();
 
-            if (g && z)
+            if (layoutSaved && sysConfigSaved)
             {
                 MessageBox.Show("Speichervorgang für die Elemente dieser Seite erfolgreich durchgeführt", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -531,8 +531,8 @@ namespace SolutionCenterConfig
 
                 // encrypt it in original path, then remove the plain copy
                 string PWD = "\u0013Q7?}n)\u000F";
-                string fileadress = Application.StartupPath + @"\SysConfig.dat";
-                EncryptDecrypt.EncryptFile(@"c:\Temp\SysConfig.xml", fileadress, PWD);
+                string filename = Application.StartupPath + @"\SysConfig.dat";
+                EncryptDecrypt.EncryptFile(@"c:\Temp\SysConfig.xml", filename, PWD);
                 File.Delete(Path.GetFullPath(@"c:\Temp\SysConfig.xml"));
             }
             catch (Exception ex)
@@ -579,7 +579,7 @@ namespace SolutionCenterConfig
                 return;
             }
 
-            // load tl
+            // load tool
             tbToolName.Text = actualTC.Name;
             tbToolExec.Text = actualTC.Aufruf;
             tbToolHeight.Text = actualTC.Hoehe.ToString();
@@ -589,7 +589,7 @@ namespace SolutionCenterConfig
             tbToolBorderColor.Text = actualTC.Rahmenfarbe;
             tbToolHoverColor.Text = actualTC.HoverFarbe;
 
-            // load ti
+            // load info
             cbInfoVisible.Checked = actualTC.DokuButtonSichtbar;
             gbConfigInfo.Enabled = cbInfoVisible.Checked;
             tbInfoName.Text = actualTC.NameInfo;
@@ -601,7 +601,7 @@ namespace SolutionCenterConfig
             tbInfoBorderColor.Text = actualTC.RahmenfarbeInfo;
             tbInfoHoverColor.Text = actualTC.HoverFarbeInfo;
 
-            // load tolltip
+            // load tooltip
             tbToolTooltip.Text = actualTC.Tooltip;
             cbTooltipTool.Checked = actualTC.TooltipVisible;
             tbToolTooltip.Enabled = actualTC.TooltipVisible;
