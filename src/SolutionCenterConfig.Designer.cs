@@ -357,7 +357,7 @@ namespace SolutionCenterConfig
             this.tbCategoryName.Name = "tbCategoryName";
             this.tbCategoryName.Size = new System.Drawing.Size(264, 20);
             this.tbCategoryName.TabIndex = 7;
-            this.tbCategoryName.TextChanged += new System.EventHandler(this.tbNameCategory_TextChanged);
+            this.tbCategoryName.TextChanged += new System.EventHandler(this.tbCategoryName_TextChanged);
             // 
             // label4
             // 
@@ -1093,7 +1093,7 @@ namespace SolutionCenterConfig
             this.tbNameUser.Name = "tbNameUser";
             this.tbNameUser.Size = new System.Drawing.Size(200, 20);
             this.tbNameUser.TabIndex = 1;
-            this.tbNameUser.TextChanged += new System.EventHandler(this.tbNameConfig_TextChanged);
+            this.tbNameUser.TextChanged += new System.EventHandler(this.tbNameUser_TextChanged);
             // 
             // label3
             // 

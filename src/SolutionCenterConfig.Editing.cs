@@ -84,7 +84,7 @@ namespace SolutionCenterConfig
             gbConfigInfo.Enabled = cbInfoVisible.Checked;
         }
 
-        private void tbNameCategory_TextChanged(object sender, EventArgs e)
+        private void tbCategoryName_TextChanged(object sender, EventArgs e)
         {
             if ((actualConfig == null) || EventThrownByProgram)
             {
@@ -321,15 +321,15 @@ namespace SolutionCenterConfig
                 // IDs 3 and 4 become 4 and 3. OrderBy sorts the whole sequence before the first
                 // item is yielded, so changing IDs inside the loop does not disturb the iteration.
                 // Matching is by name, so every category sharing either name is shifted.
-                string actual = lbCategories.Items[lbCategories.SelectedIndex].ToString();
-                string replace = lbCategories.Items[lbCategories.SelectedIndex - 1].ToString();
+                string lowerName = lbCategories.Items[lbCategories.SelectedIndex].ToString();
+                string upperName = lbCategories.Items[lbCategories.SelectedIndex - 1].ToString();
                 foreach (Config config in AllConfigs.OrderBy(o => o.ID))
                 {
-                    if (config.Name == actual)
+                    if (config.Name == lowerName)
                     {
                         config.ID = config.ID - 1;
                     }
-                    if (config.Name == replace)
+                    if (config.Name == upperName)
                     {
                         config.ID = config.ID + 1;
                     }
@@ -343,7 +343,7 @@ namespace SolutionCenterConfig
                 }
                 // The list is rebuilt in the new ID order and the moved entry is reselected by
                 // name.
-                lbCategories.SelectedItem = actual;
+                lbCategories.SelectedItem = lowerName;
             }
             else
             {
@@ -361,18 +361,18 @@ namespace SolutionCenterConfig
                 {
                     return;
                 }
-                // Moving down is done as moving the next entry up. actual is the item below the
-                // selection and replace is the selection itself, which is why replace is
+                // Moving down is done as moving the next entry up. lowerName is the item below the
+                // selection and upperName is the selection itself, which is why upperName is
                 // reselected afterwards.
-                string actual = lbCategories.Items[lbCategories.SelectedIndex + 1].ToString();
-                string replace = lbCategories.Items[lbCategories.SelectedIndex].ToString();
+                string lowerName = lbCategories.Items[lbCategories.SelectedIndex + 1].ToString();
+                string upperName = lbCategories.Items[lbCategories.SelectedIndex].ToString();
                 foreach (Config config in AllConfigs.OrderBy(o => o.ID))
                 {
-                    if (config.Name == actual)
+                    if (config.Name == lowerName)
                     {
                         config.ID = config.ID - 1;
                     }
-                    if (config.Name == replace)
+                    if (config.Name == upperName)
                     {
                         config.ID = config.ID + 1;
                     }
@@ -384,7 +384,7 @@ namespace SolutionCenterConfig
                 {
                     lbCategories.Items.Add(config.Name);
                 }
-                lbCategories.SelectedItem = replace;
+                lbCategories.SelectedItem = upperName;
             }
             else
             {
@@ -401,15 +401,15 @@ namespace SolutionCenterConfig
                     return;
                 }
                 // Same ID swap as for categories, applied to the tools of actualConfig only.
-                string actual = lbTools.Items[lbTools.SelectedIndex].ToString();
-                string replace = lbTools.Items[lbTools.SelectedIndex - 1].ToString();
+                string lowerName = lbTools.Items[lbTools.SelectedIndex].ToString();
+                string upperName = lbTools.Items[lbTools.SelectedIndex - 1].ToString();
                 foreach (ToolConfig toolConfig in actualConfig.ToolConfigs.OrderBy(o => o.ID))
                 {
-                    if (toolConfig.Name == actual)
+                    if (toolConfig.Name == lowerName)
                     {
                         toolConfig.ID = toolConfig.ID - 1;
                     }
-                    if (toolConfig.Name == replace)
+                    if (toolConfig.Name == upperName)
                     {
                         toolConfig.ID = toolConfig.ID + 1;
                     }
@@ -421,7 +421,7 @@ namespace SolutionCenterConfig
                 {
                     lbTools.Items.Add(toolConfig.Name);
                 }
-                lbTools.SelectedItem = actual;
+                lbTools.SelectedItem = lowerName;
             }
             else
             {
@@ -437,17 +437,17 @@ namespace SolutionCenterConfig
                 {
                     return;
                 }
-                // As with categories, the item below moves up and the selected tool (replace)
+                // As with categories, the item below moves up and the selected tool (upperName)
                 // moves down and stays selected.
-                string actual = lbTools.Items[lbTools.SelectedIndex + 1].ToString();
-                string replace = lbTools.Items[lbTools.SelectedIndex].ToString();
+                string lowerName = lbTools.Items[lbTools.SelectedIndex + 1].ToString();
+                string upperName = lbTools.Items[lbTools.SelectedIndex].ToString();
                 foreach (ToolConfig toolConfig in actualConfig.ToolConfigs.OrderBy(o => o.ID))
                 {
-                    if (toolConfig.Name == actual)
+                    if (toolConfig.Name == lowerName)
                     {
                         toolConfig.ID = toolConfig.ID - 1;
                     }
-                    if (toolConfig.Name == replace)
+                    if (toolConfig.Name == upperName)
                     {
                         toolConfig.ID = toolConfig.ID + 1;
                     }
@@ -459,7 +459,7 @@ namespace SolutionCenterConfig
                 {
                     lbTools.Items.Add(toolConfig.Name);
                 }
-                lbTools.SelectedItem = replace;
+                lbTools.SelectedItem = upperName;
             }
             else
             {
@@ -535,7 +535,7 @@ namespace SolutionCenterConfig
             }
         }
 
-        private void tbNameConfig_TextChanged(object sender, EventArgs e)
+        private void tbNameUser_TextChanged(object sender, EventArgs e)
         {
             if ((ActualUserEdit != null) && (!EventThrownByProgram))
             {

@@ -15,16 +15,16 @@ namespace SolutionCenterConfig {
                 // The first entry cannot move up.
                 if (lbServers.SelectedIndex == 0) return;
 
-                string selectedServer = lbServers.Items[lbServers.SelectedIndex].ToString();
-                string overServer = lbServers.Items[lbServers.SelectedIndex - 1].ToString();
+                string lowerServer = lbServers.Items[lbServers.SelectedIndex].ToString();
+                string upperServer = lbServers.Items[lbServers.SelectedIndex - 1].ToString();
                 // Swaps the IDs of the selected server and the one above it. This assumes server
                 // names are unique and that the IDs follow the list order without gaps. For
                 // example, the selected server with ID 3 gets 2 and the one above with ID 2 gets
                 // 3.
                 foreach (Server item in SystemConfiguration.ServerConfig.Servers.OrderBy(o=>o.ID).ToList()) {
-                    if (item.Name == selectedServer)
+                    if (item.Name == lowerServer)
                         item.ID--;
-                    if (item.Name == overServer)
+                    if (item.Name == upperServer)
                         item.ID++;
                 }
                 // The list is rebuilt from the IDs so that it shows the new order.
@@ -32,7 +32,7 @@ namespace SolutionCenterConfig {
                 foreach (var item in SystemConfiguration.ServerConfig.Servers.OrderBy(o => o.ID).ToList()) {
                     lbServers.Items.Add(item.Name);
                 }
-                lbServers.SelectedItem = selectedServer;
+                lbServers.SelectedItem = lowerServer;
             } else {
                 MessageBox.Show("Bitte erst Objekt auswählen", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -45,21 +45,21 @@ namespace SolutionCenterConfig {
 
                 // Uses the same swap as moving up, with the roles shifted: the entry below moves
                 // up and the selected entry moves down.
-                string selectedServer = lbServers.Items[lbServers.SelectedIndex + 1].ToString();
-                string overServer = lbServers.Items[lbServers.SelectedIndex].ToString();
+                string lowerServer = lbServers.Items[lbServers.SelectedIndex + 1].ToString();
+                string upperServer = lbServers.Items[lbServers.SelectedIndex].ToString();
                 foreach (Server item in SystemConfiguration.ServerConfig.Servers.OrderBy(o => o.ID).ToList()) {
-                    if (item.Name == selectedServer)
+                    if (item.Name == lowerServer)
                         item.ID--;
-                    if (item.Name == overServer)
+                    if (item.Name == upperServer)
                         item.ID++;
                 }
                 lbServers.Items.Clear();
                 foreach (var item in SystemConfiguration.ServerConfig.Servers.OrderBy(o => o.ID).ToList()) {
                     lbServers.Items.Add(item.Name);
                 }
-                // overServer is the entry that was originally selected, so the selection follows
+                // upperServer is the entry that was originally selected, so the selection follows
                 // it to its new position.
-                lbServers.SelectedItem = overServer;
+                lbServers.SelectedItem = upperServer;
             } else {
                 MessageBox.Show("Bitte erst Objekt auswählen", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -88,11 +88,11 @@ namespace SolutionCenterConfig {
         }
 
         private void bAddBackup_Click(object sender, EventArgs e) {
-            Backup back = new Backup();
-            this.SystemConfiguration.BackupConfig.Backups.Add(back);
-            this.ActualBackup = back;
-            this.lbBackups.Items.Add(back.Name);
-            this.lbBackups.SelectedItem = back.Name;
+            Backup newBackup = new Backup();
+            this.SystemConfiguration.BackupConfig.Backups.Add(newBackup);
+            this.ActualBackup = newBackup;
+            this.lbBackups.Items.Add(newBackup.Name);
+            this.lbBackups.SelectedItem = newBackup.Name;
             this.tbBackupName.Focus();
         }
 
@@ -163,7 +163,7 @@ namespace SolutionCenterConfig {
         private void tbBackupName_TextChanged(object sender, EventArgs e) {
             if (this.ActualBackup != null && !this.EventThrownByProgram) {
                 this.ActualBackup.Name = this.tbBackupName.Text;
-                int SelectedItem = lbBackups.SelectedIndex;
+                int index = lbBackups.SelectedIndex;
                 lbBackups.Items.Clear();
                 foreach (var item in this.SystemConfiguration.BackupConfig.Backups.OrderBy(o => o.Name).ToList()) {
                     lbBackups.Items.Add(item.Name);
@@ -174,7 +174,7 @@ namespace SolutionCenterConfig {
                 this.EventThrownByProgram = true;
                 // The list is re-sorted by name, so this restores the previous position, not
                 // necessarily the renamed backup.
-                lbBackups.SelectedIndex = SelectedItem;
+                lbBackups.SelectedIndex = index;
             }
         }
 
