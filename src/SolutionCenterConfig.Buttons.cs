@@ -89,7 +89,6 @@ namespace SolutionCenterConfig
             // The Graphics object is only used to read the DPI. The ratio dpiY / 96 is float
             // division, so fractional scale factors such as 1.25 are kept.
             Graphics g = CreateGraphics();
-            var dpiX = g.DpiX;
             var dpiY = g.DpiY;
             g.Dispose();
             // The form keeps the fixed height of 965 only when the screen can hold 930 DPI-scaled

@@ -203,7 +203,7 @@ namespace SolutionCenterConfig
         {
             ActualUser = new AccessConfiguration.AccessValue();
 
-            string zwischenspeicherAD = ActualUser.ADName;
+            string loggedOnADName = ActualUser.ADName;
             EventThrownByProgram = false;
             try
             {
@@ -292,7 +292,7 @@ namespace SolutionCenterConfig
                 lbCategories.Items.Add(c.Name);
             }
 
-            this.Text = "User: " + zwischenspeicherAD + "  -   " + ActualUser.Name + "            SolutionCenter Konfiguration" + string.Format("Version {0}", Assembly.GetExecutingAssembly().GetName().Version.ToString()).Replace("Version", "") + this.Text;
+            this.Text = "User: " + loggedOnADName + "  -   " + ActualUser.Name + "            SolutionCenter Konfiguration" + string.Format("Version {0}", Assembly.GetExecutingAssembly().GetName().Version.ToString()).Replace("Version", "") + this.Text;
         }
 
         private void SolutionCenterConfig_FormClosing(object sender, FormClosingEventArgs e)
